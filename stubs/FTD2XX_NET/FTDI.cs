@@ -88,8 +88,9 @@ namespace FTD2XX_NET
 
         public FT_STATUS Write(byte[] dataBuffer, Int32 numBytesToWrite, ref UInt32 numBytesWritten)
         {
-            if (opened < 0)
-                return FT_STATUS.FT_DEVICE_NOT_OPENED;
+            FT_STATUS status = OpenStatus();
+            if (status != FT_STATUS.FT_OK)
+                return status;
             string path = Environment.GetEnvironmentVariable("FTD2XX_STUB_OUT");
             if (!string.IsNullOrEmpty(path))
                 using (FileStream file = new FileStream(path, FileMode.Append))
