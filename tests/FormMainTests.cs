@@ -50,7 +50,7 @@ namespace PiPo.Tests
         }
 
         [Fact]
-        public void WithoutADeviceEachJobShowsItsErrorAndTheFormStays()
+        public void WithoutADeviceLoadAndSoundShowTheirErrorAndTheFormStays()
         {
             string output = Path.GetTempFileName();
             File.Delete(output);
